@@ -1,0 +1,48 @@
+using System;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace TestyJednostkoweRozwiązywacza
+{
+    [TestClass]
+    public class UnitTest1
+    {
+        [TestMethod]
+        public void TestMethod1()
+        {
+            // The equation is (x - 1)^2, so both roots are exactly 1.
+            var r = new RównaniaKwadratowe2.RozwiązywaczRównańKwadratowych(1, -2, 1);
+            Assert.AreEqual(1, r.X1);
+            Assert.AreEqual(1, r.X2);
+        }
+
+        [TestMethod]
+        public void TestMethod2()
+        {
+            //a*x^2 + b*x + c = 0
+            //a*x^2 - a*(x1 + x2)*x + a*x1*x2
+            const int iloscTestow = 1000;
+
+            var generator = new Random();
+
+            // Testujemy generyczny przypadek, gdzie pierwiastki są różne i jednokrotne
+            for (int i = 0; i < iloscTestow; i++)
+            {
+                double x1 = generator.NextDouble();
+                double x2 = generator.NextDouble();
+                double x3 = generator.NextDouble();
+
+                // Builds a*(x - x2)*(x - x3) with a = x1, so the roots are x2 and x3 whatever the
+                // leading coefficient.
+                double a = x1;
+                double b = -x1*(x2 + x3);
+                double c = x1*x2*x3;
+
+                var r = new RównaniaKwadratowe2.RozwiązywaczRównańKwadratowych(a, b, c);
+                // X1 must be the smaller root and X2 the larger, checked to an absolute tolerance
+                // of 1e-8.
+                Assert.AreEqual(Math.Min(x2, x3), r.X1,1e-8);
+                Assert.AreEqual(Math.Max(x2, x3), r.X2,1e-8);
+            }
+        }
+    }
+}

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using RównaniaKwadratowe2.Biblioteka;
 
 namespace TestyJednostkoweRozwiązywacza
 {
@@ -43,6 +44,24 @@ namespace TestyJednostkoweRozwiązywacza
                 Assert.AreEqual(Math.Min(x2, x3), r.X1,1e-8);
                 Assert.AreEqual(Math.Max(x2, x3), r.X2,1e-8);
             }
+        }
+
+        [TestMethod]
+        public void UjemneAZachowujeKolejnośćPierwiastków()
+        {
+            // -(x - 1)(x - 2): the plain formula gives 2 first when a < 0.
+            var r = new RównaniaKwadratowe2.RozwiązywaczRównańKwadratowych(-1, 3, -2);
+            Assert.AreEqual(1, r.X1);
+            Assert.AreEqual(2, r.X2);
+        }
+
+        [TestMethod]
+        public void CzyIstniejąRozwiązaniaWymagaNiezerowegoAINieujemnegoWyróżnika()
+        {
+            Assert.IsFalse(new WspółczynnikiRównaniaKwadratowego(1, 0, 1).CzyIstniejąRozwiązania);
+            Assert.IsFalse(new WspółczynnikiRównaniaKwadratowego(0, 1, 1).CzyIstniejąRozwiązania);
+            Assert.IsTrue(new WspółczynnikiRównaniaKwadratowego(1, -2, 1).CzyIstniejąRozwiązania);
+            Assert.IsTrue(new WspółczynnikiRównaniaKwadratowego(1, -3, 2).CzyIstniejąRozwiązania);
         }
     }
 }

@@ -48,10 +48,8 @@ namespace RównaniaKwadratowe2.ModelWidoku
                     rozwiąż = new RelayCommand(
                         parameter =>
                         {
-                            WspółczynnikiRównaniaKwadratowego f =
-                                (WspółczynnikiRównaniaKwadratowego)parameter;
                             // Solve first, then notify, so bindings read the new roots.
-                            model.Rozwiąż(f);
+                            model.Rozwiąż((WspółczynnikiRównaniaKwadratowego)parameter);
                             onPropertyChanged();
                         },
                         parameter =>

@@ -28,21 +28,20 @@ namespace TestyJednostkoweRozwiązywacza
             // Testujemy generyczny przypadek, gdzie pierwiastki są różne i jednokrotne
             for (int i = 0; i < iloscTestow; i++)
             {
+                double a = generator.NextDouble();
                 double x1 = generator.NextDouble();
                 double x2 = generator.NextDouble();
-                double x3 = generator.NextDouble();
 
-                // Builds a*(x - x2)*(x - x3) with a = x1, so the roots are x2 and x3 whatever the
-                // leading coefficient.
-                double a = x1;
-                double b = -x1*(x2 + x3);
-                double c = x1*x2*x3;
+                // Builds a*(x - x1)*(x - x2), so the roots are x1 and x2 whatever the leading
+                // coefficient.
+                double b = -a*(x1 + x2);
+                double c = a*x1*x2;
 
                 var r = new RównaniaKwadratowe2.RozwiązywaczRównańKwadratowych(a, b, c);
                 // X1 must be the smaller root and X2 the larger, checked to an absolute tolerance
                 // of 1e-8.
-                Assert.AreEqual(Math.Min(x2, x3), r.X1,1e-8);
-                Assert.AreEqual(Math.Max(x2, x3), r.X2,1e-8);
+                Assert.AreEqual(Math.Min(x1, x2), r.X1,1e-8);
+                Assert.AreEqual(Math.Max(x1, x2), r.X2,1e-8);
             }
         }
 
